@@ -8,6 +8,7 @@ using UnityEngine;
 [BepInDependency("Code.OtherLoader")]
 public partial class Cei_RigottiPlugin : BaseUnityPlugin
 {
+    private static readonly string BasePath;
     public Cei_RigottiPlugin()
     {
     }
